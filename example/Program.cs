@@ -10,7 +10,7 @@ menu.gameObject.SendMessage("Awake");
 
 Level_Manager manager = new GameObject().AddComponent<Level_Manager>();
 manager.Levels = new GameObject[12];
-for (int i = 0; i < 12; i++)
+for (int i = 0; i < manager.Levels.Length; i++)
 {
     manager.Levels[i] = new GameObject();
     manager.Levels[i].SetActive(false);
